@@ -149,7 +149,7 @@ namespace MatrixBuilderCanvas
             // Under a "\Current\Deep Analytics" folder the HTML sits in the HTML folder of
             // parseSecPath's parent. It is generated on first use when that folder is missing.
             // Otherwise it is read from parseSecPath\HTML.
-            if (Directory.GetParent(parseSecPath).FullName.Contains("\\Current\\Deep Analytics"))
+            if (Directory.GetParent(parseSecPath).FullName.Replace('/', '\\').Contains("\\Current\\Deep Analytics"))
             {
                 if (!Directory.Exists(Directory.GetParent(parseSecPath).FullName + "\\HTML\\"))
                 {

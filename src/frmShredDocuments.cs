@@ -272,6 +272,7 @@ namespace MatrixBuilderCanvas
             this.pnlNotice.Name = "pnlNotice";
             this.pnlNotice.Size = new Size(414, 260);
             this.pnlNotice.TabIndex = 178;
+            this.pnlNotice.Visible = false;
             // 
             // picAnimation
             // 

@@ -63,6 +63,35 @@ namespace MatrixBuilderCanvas.Tests
             timer.Start();
         }
 
+        /// <summary>Clicks a control as the user would: its Click event runs its handlers.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Clicks the button of a form that shows this text.</summary>
+        public static void Click(Control form, string buttonText)
+        {
+            Click(All<ButtonBase>(form).First(b => b.Text == buttonText));
+        }
+
+        /// <summary>Types a file's path into the open file dialog and clicks Open.</summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().First(c => c.Text == string.Empty).Text = path;
+            Click(dialog, "Open");
+        }
+
+        /// <summary>Every control of type T at any depth below control.</summary>
+        public static System.Collections.Generic.IEnumerable<T> All<T>(Control control) where T : Control
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child is T found) yield return found;
+                foreach (T below in All<T>(child)) yield return below;
+            }
+        }
+
         public static void DoEvents()
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();
