@@ -55,6 +55,9 @@ namespace MatrixBuilderCanvas
             // LoadDataGrid reads Tables[0].
             DataSet dataSet = LoadDatasetFromXml(parseResultsPath);
 
+            // The grid's window must exist before it is bound: Mono regenerates the columns of a
+            // grid bound earlier when it is shown, and the settings below would be lost.
+            _ = matrixDataGridView1.Handle;
             LoadDataGrid(dataSet, parseType);
 
             // Reading Handle creates the search box's native window if it does not exist yet, so

@@ -84,6 +84,7 @@ namespace MatrixBuilderCanvas
             this.matrixDataGridView1.Location = new System.Drawing.Point(11, 77);
             this.matrixDataGridView1.Name = "matrixDataGridView1";
             this.matrixDataGridView1.ReadOnly = true;
+            this.matrixDataGridView1.RowTemplate.Height = 28;
             this.matrixDataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.matrixDataGridView1.Size = new System.Drawing.Size(1083, 337);
             this.matrixDataGridView1.TabIndex = 0;

@@ -79,6 +79,7 @@ namespace MatrixBuilderCanvas {
             this.dataGridViewAllocation.MultiSelect = false;
             this.dataGridViewAllocation.Name = "dataGridViewAllocation";
             this.dataGridViewAllocation.ReadOnly = true;
+            this.dataGridViewAllocation.RowTemplate.Height = 28;
             this.dataGridViewAllocation.RowHeadersVisible = false;
             this.dataGridViewAllocation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridViewAllocation.Size = new System.Drawing.Size(485, 220);

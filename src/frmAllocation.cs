@@ -98,11 +98,11 @@ namespace MatrixBuilderCanvas {
             dataGridViewAllocation.DataSource = allocations;
             // These names are the column names generated from the Allocation properties, and they
             // must match them.
-            dataGridViewAllocation.Columns["documentName"].Width = 280;
-            dataGridViewAllocation.Columns["documentName"].HeaderText = "Document Name";
-            dataGridViewAllocation.Columns["allocated"].HeaderText = "Alloc";
-            dataGridViewAllocation.Columns["notAllocated"].HeaderText = "Not Alloc";
-            dataGridViewAllocation.Columns["multiAllocated"].HeaderText = "Multi Alloc";
+            dataGridViewAllocation.Columns["DocumentName"].Width = 280;
+            dataGridViewAllocation.Columns["DocumentName"].HeaderText = "Document Name";
+            dataGridViewAllocation.Columns["Allocated"].HeaderText = "Alloc";
+            dataGridViewAllocation.Columns["NotAllocated"].HeaderText = "Not Alloc";
+            dataGridViewAllocation.Columns["MultiAllocated"].HeaderText = "Multi Alloc";
 
             // Disable the multi allocated count cell
             dataGridViewAllocation.Rows[0].Cells[3].Value = "N/A";

@@ -246,7 +246,7 @@ namespace MatrixBuilderCanvas
                         {
                             // GetDirectories returns full paths without a trailing separator, so
                             // the last segment is the folder name.
-                            lbPOs.Items.Add(path.Split('\\').LastOrDefault());
+                            lbPOs.Items.Add(path.Split('\\', '/').LastOrDefault());
                         }
                     }
                 }
