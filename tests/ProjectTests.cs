@@ -10,40 +10,18 @@ namespace MatrixBuilderCanvas.Tests
 {
     public class ProjectTests
     {
-        private static frmMain Start(out frmNavigation navigation, out TreeView tree)
-        {
-            frmMain main = new frmMain();
-            main.Show();
-            Ui.DoEvents();
-            navigation = main.Controls.OfType<frmNavigation>().Single();
-            tree = Ui.Field<TreeView>(navigation, "trProjects");
-            return main;
-        }
-
-        /// <summary>Checks a node and clicks it, as the user ticks its check box.</summary>
-        private static void Check(frmNavigation navigation, TreeNode node)
-        {
-            node.Checked = true;
-            Ui.Invoke(navigation, "trProjects_NodeMouseClick", new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-        }
-
-        private static string AlertText(frmAlertMsg alert)
-        {
-            return Ui.Field<Label>(alert, "labelAlertMessage").Text;
-        }
-
         [Fact]
         public void CreateProjectRefusesAnEmptyNameThenMakesItsDocsFolder()
         {
             Ui.Run(() =>
             {
                 TestRoot root = new TestRoot();
-                frmMain main = Start(out frmNavigation navigation, out TreeView tree);
+                frmMain main = App.Start(out frmNavigation navigation, out TreeView tree);
                 Ui.Click(Ui.Field<PictureBox>(navigation, "pictureBoxNoFilesToLoad"));
                 frmProject project = Application.OpenForms.OfType<frmProject>().Single();
 
                 string alert = null;
-                Ui.When<frmAlertMsg>(a => { alert = AlertText(a); a.Close(); });
+                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
                 Ui.Click(project, "OK");
                 Assert.Equal("Please enter a project name.", alert);
                 Assert.False(Directory.Exists(root.Path + @"\Projects"));
@@ -62,8 +40,8 @@ namespace MatrixBuilderCanvas.Tests
             Ui.Run(() =>
             {
                 TestRoot root = new TestRoot().AddProject("Alpha").AddProject("Beta");
-                frmMain main = Start(out frmNavigation navigation, out TreeView tree);
-                Check(navigation, tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Alpha"));
+                frmMain main = App.Start(out frmNavigation navigation, out TreeView tree);
+                App.Check(navigation, tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Alpha"));
 
                 Ui.When<Form>(box => Ui.Click(box, "Yes"));
                 Ui.Click(Ui.Field<PictureBox>(navigation, "picTrush"));
@@ -84,8 +62,8 @@ namespace MatrixBuilderCanvas.Tests
                 TestRoot root = new TestRoot().AddProject("Alpha");
                 string file = Path.Combine(root.Path, "Spec.txt");
                 File.WriteAllText(file, TestRoot.SectionText);
-                frmMain main = Start(out frmNavigation navigation, out TreeView tree);
-                Check(navigation, tree.Nodes[0]);
+                frmMain main = App.Start(out frmNavigation navigation, out TreeView tree);
+                App.Check(navigation, tree.Nodes[0]);
 
                 Ui.When<frmDocuments4>(documents =>
                 {
@@ -123,8 +101,8 @@ namespace MatrixBuilderCanvas.Tests
             {
                 TestRoot root = new TestRoot().AddDocument("Alpha", "Spec", TestRoot.SectionText, ParseMode.Section)
                     .AddDocument("Alpha", "Terms", TestRoot.SentenceText, ParseMode.Sentence);
-                frmMain main = Start(out frmNavigation navigation, out TreeView tree);
-                Check(navigation, tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Spec"));
+                frmMain main = App.Start(out frmNavigation navigation, out TreeView tree);
+                App.Check(navigation, tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Spec"));
 
                 Ui.When<frmDocuments5>(remove =>
                 {
@@ -145,11 +123,11 @@ namespace MatrixBuilderCanvas.Tests
             Ui.Run(() =>
             {
                 new TestRoot().AddProject("Alpha");
-                frmMain main = Start(out frmNavigation navigation, out TreeView tree);
+                frmMain main = App.Start(out frmNavigation navigation, out TreeView tree);
                 foreach (Control tool in new Control[] { Ui.Field<PictureBox>(navigation, "picTrush"), Ui.Field<PictureBox>(navigation, "picFiles"), Ui.Field<Button>(navigation, "btnOpenPO") })
                 {
                     string alert = null;
-                    Ui.When<frmAlertMsg>(a => { alert = AlertText(a); a.Close(); });
+                    Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
                     Ui.Click(tool);
                     Assert.StartsWith("Please select", alert);
                 }
