@@ -138,7 +138,7 @@ namespace MatrixBuilderCanvas
 
 			this.SetFormLocation();
 
-			graphicsDirectory = Environment.CurrentDirectory + @"\Graphics";
+			graphicsDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "Graphics");
         }
 
 		/// <summary>
@@ -212,11 +212,11 @@ namespace MatrixBuilderCanvas
 			System.IO.File.Copy(outlinePathFile, outlinePathBackupFile);
 			this.undoFiles.Push(outlinePathBackupFile);
 			blueButtonUndo.Enabled = true;
-			blueButtonUndo.BackgroundImage = new Bitmap(graphicsDirectory + "\\undoactive.png");
+			blueButtonUndo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "undoactive.png"));
 
 			this.redoFiles.Clear();
 			blueButtonRedo.Enabled = false;
-			blueButtonRedo.BackgroundImage = new Bitmap(graphicsDirectory + "\\redograyed.png");
+			blueButtonRedo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "redograyed.png"));
 		}
 
 		/// <summary>
@@ -804,10 +804,10 @@ namespace MatrixBuilderCanvas
                 if (this.undoFiles.Count == 1)
                 {
                     blueButtonUndo.Enabled = false;
-                    blueButtonUndo.BackgroundImage = new Bitmap(graphicsDirectory + "\\undograyed.png");
+                    blueButtonUndo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "undograyed.png"));
                 }
                 blueButtonRedo.Enabled = true;
-                blueButtonRedo.BackgroundImage = new Bitmap(graphicsDirectory + "\\redoactive.png");
+                blueButtonRedo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "redoactive.png"));
                 string filePath = (string)this.undoFiles.Peek();
                 string outlinePath = projectPath + "\\ProposalOutlines\\" + outlineDocumentName;
                 System.IO.File.Copy(filePath, outlinePath + @"\ProposalOutline.xml", true);
@@ -826,11 +826,11 @@ namespace MatrixBuilderCanvas
                 if (this.redoFiles.Count == 0)
                 {
                     blueButtonRedo.Enabled = false;
-                    blueButtonRedo.BackgroundImage = new Bitmap(graphicsDirectory + "\\redograyed.png");
+                    blueButtonRedo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "redograyed.png"));
                 }
                 this.undoFiles.Push(latestFile);
                 blueButtonUndo.Enabled = true;
-                blueButtonUndo.BackgroundImage = new Bitmap(graphicsDirectory + "\\undoactive.png");
+                blueButtonUndo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "undoactive.png"));
                 string outlinePath = projectPath + "\\ProposalOutlines\\" + outlineDocumentName;
                 System.IO.File.Copy(latestFile, outlinePath + @"\ProposalOutline.xml", true);
                 this.LoadProposal();
