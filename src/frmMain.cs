@@ -47,7 +47,9 @@ namespace MatrixBuilderCanvas
             cbWorkgroup.SelectedIndexChanged += (sender, e) => cbWorkgroupCall();
             BlueButton btnNavigation = new BlueButton { Text = "Navigation", BorderRadius = 10, Bounds = new Rectangle(260, 3, 100, 30) };
             btnNavigation.Click += (sender, e) => ShowNavigation();
-            topBar.Controls.AddRange(new Control[] { cbWorkgroup, btnNavigation });
+            BlueButton btnReport = new BlueButton { Text = "Report", BorderRadius = 10, Bounds = new Rectangle(370, 3, 100, 30) };
+            btnReport.Click += (sender, e) => CreateReport();
+            topBar.Controls.AddRange(new Control[] { cbWorkgroup, btnNavigation, btnReport });
             Controls.Add(topBar);
 
             cbWorkgroupCall();
@@ -88,6 +90,29 @@ namespace MatrixBuilderCanvas
             }
             navigationForm.Show();
             navigationForm.BringToFront();
+        }
+
+        /// <summary>
+        /// Writes the open outline with its allocated requirements to
+        /// &lt;Project&gt;\ProposalOutlines\&lt;Outline&gt;\&lt;Outline&gt;.docx or .xlsx, as the user chooses.
+        /// </summary>
+        private void CreateReport()
+        {
+            if (outlineForm == null)
+            {
+                new frmAlertMsg(this, "Please open a proposal outline first.").ShowDialog();
+                return;
+            }
+            frmPOReportSelection selectionForm = new frmPOReportSelection(this);
+            if (selectionForm.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            bool word = selectionForm.Selection == "MSWord";
+            string outlinePath = AppFoldersPO.WorkgroupRootPath + @"\Projects\" + AppFoldersPO.ProjectCurrent + @"\ProposalOutlines\" + AppFoldersPO.ProposalOutlineName;
+            string reportFile = outlinePath + @"\" + AppFoldersPO.ProposalOutlineName + (word ? ".docx" : ".xlsx");
+            OutlineReport.Write(outlinePath + @"\ProposalOutline.xml", requirementForms, reportFile, word);
+            new frmAlertMsg(this, "Report written to " + reportFile).ShowDialog();
         }
 
         public void OpenProject()

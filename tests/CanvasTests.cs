@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DocAnalyzerEngine;
+using DocumentFormat.OpenXml.Packaging;
 using Xunit;
 
 namespace MatrixBuilderCanvas.Tests
@@ -272,6 +273,66 @@ namespace MatrixBuilderCanvas.Tests
                 Assert.Equal(FormWindowState.Minimized, outline.WindowState);
                 Ui.Click(Ui.Field<PictureBox>(outline, "picOutlineClose"));
                 Assert.False(outline.Visible);
+            });
+        }
+
+        [Theory]
+        [InlineData("MS Word", ".docx")]
+        [InlineData("MS Excel", ".xlsx")]
+        public void ReportWritesTheOutlineWithItsAllocatedRequirements(string format, string extension)
+        {
+            Ui.Run(() =>
+            {
+                TestRoot root = new TestRoot();
+                Button report = Ui.All<Button>(new frmMain()).Single(b => b.Text == "Report");
+                Assert.Equal("Please open a proposal outline first.", Alert(() => Ui.Click(report)));
+
+                OpenCanvas();
+                Drop(SpecRows(2), Node("2.0 Paragraph Title Level 1"));
+                Drop(new DraggedItem("Terms", new SortedDictionary<int, RowInfo> { { 1, new RowInfo("R#2_2", 0) } }), Node("2.0 Paragraph Title Level 1"));
+                string file = Path.GetDirectoryName(outlineFile.Replace('\\', '/')) + "/Plan" + extension;
+
+                Ui.When<frmPOReportSelection>(selection => Ui.Click(selection, "Cancel"));
+                Ui.Click(Ui.All<Button>(main).Single(b => b.Text == "Report"));
+                Assert.False(File.Exists(file));
+
+                string alert = Alert(() =>
+                {
+                    Ui.When<frmPOReportSelection>(selection =>
+                    {
+                        Ui.All<RadioButton>(selection).Single(r => r.Text == format).Checked = true;
+                        Ui.Click(selection, "OK");
+                    });
+                    Ui.Click(Ui.All<Button>(main).Single(b => b.Text == "Report"));
+                });
+                Assert.EndsWith("Plan" + extension, alert);
+
+                string[] rows;
+                if (extension == ".docx")
+                {
+                    using (WordprocessingDocument document = WordprocessingDocument.Open(file, false))
+                    {
+                        rows = document.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.TableRow>()
+                            .Select(r => string.Join("|", r.Elements<DocumentFormat.OpenXml.Wordprocessing.TableCell>().Select(c => c.InnerText))).ToArray();
+                    }
+                }
+                else
+                {
+                    using (SpreadsheetDocument document = SpreadsheetDocument.Open(file, false))
+                    {
+                        rows = document.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Row>()
+                            .Select(r => string.Join("|", r.Elements<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.InnerText))).ToArray();
+                    }
+                }
+                Assert.Equal(new[]
+                {
+                    "Level|Outline Section|UID|Document|Section|Header|Full Text",
+                    "1|1.0 Initial Paragraph|||||",
+                    "1|2.0 Paragraph Title Level 1|||||",
+                    "||R#1_3|Spec|2.1|Security|2.1 SecurityThe system must encrypt data.Users will log in.",
+                    "||R#2_2|Terms|1|Overview|Training must last two days.",
+                    "1|3.0 Paragraph Title Level 1|||||"
+                }, rows);
             });
         }
     }
