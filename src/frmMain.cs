@@ -112,7 +112,7 @@ namespace MatrixBuilderCanvas
             string outlinePath = AppFoldersPO.WorkgroupRootPath + @"\Projects\" + AppFoldersPO.ProjectCurrent + @"\ProposalOutlines\" + AppFoldersPO.ProposalOutlineName;
             string reportFile = outlinePath + @"\" + AppFoldersPO.ProposalOutlineName + (word ? ".docx" : ".xlsx");
             OutlineReport.Write(outlinePath + @"\ProposalOutline.xml", requirementForms, reportFile, word);
-            new frmAlertMsg(this, "Report written to " + reportFile).ShowDialog();
+            new frmAlertMsg(this, "Report written to:" + Environment.NewLine + outlinePath + Environment.NewLine + AppFoldersPO.ProposalOutlineName + (word ? ".docx" : ".xlsx")).ShowDialog();
         }
 
         public void OpenProject()
