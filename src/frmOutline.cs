@@ -649,7 +649,7 @@ namespace MatrixBuilderCanvas
 		{
 			if (((NodeInfo)treeViewOutline.SelectedNode.Tag).NodeType == TreeNodeType.Requirement)
 			{
-				e.Node.EndEdit(true);
+				e.CancelEdit = true;
 			}
 		}
 
