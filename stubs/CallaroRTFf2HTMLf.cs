@@ -1,5 +1,5 @@
 // Stand-in for the CallaroRTFf2HTMLf RTF-to-HTML converter, which is not available here.
-// It writes <name>.html for each <name>.rtf of a folder: the RTF's text, one <p> per paragraph.
+// It writes <name>.html for each <name>.rtf of a folder: the RTF's text, one <p> per paragraph, each on a line of its own.
 using System;
 using System.IO;
 using System.Text;
@@ -26,7 +26,7 @@ namespace CallaroRTFf2HTMLf
                         rtb.Rtf = File.ReadAllText(rtfFile);
                         foreach (string paragraph in rtb.Text.Split('\n'))
                         {
-                            html.Append("<p>").Append(paragraph.TrimEnd('\r')).Append("</p>");
+                            html.Append("<p>").Append(paragraph.TrimEnd('\r')).AppendLine("</p>");
                         }
                     }
                     html.Append("</body></html>");

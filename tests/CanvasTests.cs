@@ -170,6 +170,12 @@ namespace MatrixBuilderCanvas.Tests
                 Ui.Click(Ui.Field<Button>(outline, "blueButtonRedo"));
                 Assert.Equal(3, tree.Nodes.Count);
                 Assert.False(Ui.Field<Button>(outline, "blueButtonRedo").Enabled);
+
+                Drop(SpecRows(0), Node("2.0 Paragraph Title Level 1"));
+                tree.SelectedNode = Node("R#1_1");
+                tree.SelectedNode.BeginEdit();
+                Assert.False(tree.SelectedNode.IsEditing);
+                Assert.Equal("R#1_1", tree.SelectedNode.Text);
             });
         }
 
@@ -329,7 +335,7 @@ namespace MatrixBuilderCanvas.Tests
                     "Level|Outline Section|UID|Document|Section|Header|Full Text",
                     "1|1.0 Initial Paragraph|||||",
                     "1|2.0 Paragraph Title Level 1|||||",
-                    "||R#1_3|Spec|2.1|Security|2.1 SecurityThe system must encrypt data.Users will log in.",
+                    "||R#1_3|Spec|2.1|Security|2.1 Security\nThe system must encrypt data.\nUsers will log in.",
                     "||R#2_2|Terms|1|Overview|Training must last two days.",
                     "1|3.0 Paragraph Title Level 1|||||"
                 }, rows);
