@@ -42,7 +42,7 @@ namespace MatrixBuilderCanvas
                 {
                     RequirementsForm form = forms.FirstOrDefault(f => f.getRequirementDocumentName() == tag[1]);
                     string uid = form != null && text.StartsWith(form.getShortName() + "_") ? text.Substring(form.getShortName().Length + 1) : text;
-                    DataRow requirement = form?.getReportRequirementDataSet().Tables[0].Rows.Cast<DataRow>().FirstOrDefault(r => r["UID"].ToString() == uid);
+                    DataRow requirement = form?.getReportRequirementDataSet()?.Tables[0].Rows.Cast<DataRow>().FirstOrDefault(r => r["UID"].ToString() == uid);
                     rows.Add(new[] { string.Empty, string.Empty, text, tag[1], requirement?["Number"].ToString(), requirement?["Caption"].ToString(), requirement?["FullText"].ToString() });
                 }
                 else

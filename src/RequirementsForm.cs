@@ -51,14 +51,17 @@ namespace MatrixBuilderCanvas
 
             Text = shortName + " " + requirementDocumentName;
 
-            // A missing or unreadable file gives an empty DataSet with no tables, while
-            // LoadDataGrid reads Tables[0].
+            // A missing or unreadable file is reported and gives an empty DataSet with no
+            // tables; the grid then stays empty, since LoadDataGrid reads Tables[0].
             DataSet dataSet = LoadDatasetFromXml(parseResultsPath);
 
             // The grid's window must exist before it is bound: Mono regenerates the columns of a
             // grid bound earlier when it is shown, and the settings below would be lost.
             _ = matrixDataGridView1.Handle;
-            LoadDataGrid(dataSet, parseType);
+            if (dataSet.Tables.Count > 0)
+            {
+                LoadDataGrid(dataSet, parseType);
+            }
 
             // Reading Handle creates the search box's native window if it does not exist yet, so
             // the message can be sent before the form is shown.
@@ -102,8 +105,8 @@ namespace MatrixBuilderCanvas
             DataSet ds = new DataSet();
 
             FileStream fs = null;
-            // Any failure is swallowed. The DataSet keeps whatever ReadXml loaded before the
-            // failure, or nothing.
+            // Any failure is shown to the user. The DataSet keeps whatever ReadXml loaded before
+            // the failure, or nothing.
             try
             {
                 fs = new FileStream(fullpath, FileMode.Open, FileAccess.Read);
@@ -114,7 +117,8 @@ namespace MatrixBuilderCanvas
             }
             catch (Exception)
             {
-                // ignored
+                frmAlertMsg form = new frmAlertMsg(matrixForm, "Unable to open the requirements of " + requirementDocumentName + ".");
+                form.ShowDialog();
             }
             finally
             {

@@ -150,6 +150,11 @@ namespace MatrixBuilderCanvas
                     return;
                 }
                 string outlinePath = AppFoldersPO.WorkgroupRootPath + @"\Projects\" + AppFoldersPO.ProjectCurrent + @"\ProposalOutlines\" + nameForm.NewName.Trim();
+                if (Directory.Exists(outlinePath))
+                {
+                    new frmAlertMsg(this, "A proposal outline with this name already exists.").ShowDialog();
+                    return;
+                }
                 Directory.CreateDirectory(outlinePath);
                 File.Copy(dialog.FileName, outlinePath + @"\ProposalOutline.xml", true);
                 form.LoadProposalOutlines();

@@ -35,13 +35,13 @@ namespace MatrixBuilderCanvas
 
         #region Event Handlers
         /// <summary>
-        /// Centres this form using the main form's client size. With a 1200x800 client and this
-        /// 569x524 form, Left is 315 and Top is 138.
+        /// Centres this form over the main form's client area. With a 1200x800 client and this
+        /// 569x524 form, Left is 315 and Top is 138 from that area's top left corner on the screen.
         /// </summary>
         public void SetFormLocation()
         {
-            this.Left = (mainForm.ClientSize.Width - this.Width) / 2;
-            this.Top = (mainForm.ClientSize.Height - this.Height) / 2;
+            this.Left = mainForm.PointToScreen(Point.Empty).X + (mainForm.ClientSize.Width - this.Width) / 2;
+            this.Top = mainForm.PointToScreen(Point.Empty).Y + (mainForm.ClientSize.Height - this.Height) / 2;
         }
 
         private void frmManagePO_Load(object sender, EventArgs e)
@@ -83,7 +83,7 @@ namespace MatrixBuilderCanvas
                     var sourceName = rootDirectory + AppFoldersPO.ProposalOutlineName;
                     var addChar = "~";
                     // Remove never deletes anything. It renames the folder with a "~" prefix, and
-                    // LoadProposalOutlines skips any path containing "~", so the outline
+                    // LoadProposalOutlines skips any folder whose name holds "~", so the outline
                     // disappears from the list. Any outline whose own name contains "~" is hidden
                     // the same way.
                     var targetName = rootDirectory + addChar + AppFoldersPO.ProposalOutlineName;
@@ -96,7 +96,16 @@ namespace MatrixBuilderCanvas
                         targetName = rootDirectory + addChar + AppFoldersPO.ProposalOutlineName;
                     }
 
-                    Directory.Move(sourceName, targetName);
+                    // A folder in use or gone is reported, and the list is reloaded all the same.
+                    try
+                    {
+                        Directory.Move(sourceName, targetName);
+                    }
+                    catch (Exception ex)
+                    {
+                        var frmMsg = new frmAlertMsg(this.mainForm, ex.Message);
+                        frmMsg.ShowDialog();
+                    }
                     // Reloads so the renamed folder drops out of the list.
                     LoadProposalOutlines();
                 }
@@ -135,9 +144,16 @@ namespace MatrixBuilderCanvas
                 try
                 {
                     // The name is trimmed, so leading or trailing spaces never reach the folder
-                    // name. CreateDirectory does not fail if the folder already exists. Invalid
-                    // names throw and are reported by the catch below.
+                    // name. An outline of the same name is never overwritten: the user is told
+                    // and nothing is written. Invalid names throw and are reported by the catch
+                    // below.
                     var directoryPath = AppFoldersPO.WorkgroupRootPath + @"\Projects\" + AppFoldersPO.ProjectCurrent + @"\ProposalOutlines\" + newName.Trim();
+                    if (Directory.Exists(directoryPath))
+                    {
+                        var frmExists = new frmAlertMsg(this.mainForm, "A proposal outline with this name already exists.");
+                        frmExists.ShowDialog();
+                        return;
+                    }
                     Directory.CreateDirectory(directoryPath);
 
                     var filePath = directoryPath + @"\ProposalOutline.xml";
@@ -242,7 +258,7 @@ namespace MatrixBuilderCanvas
                 {
                     foreach (var path in Directory.GetDirectories(fullPath))
                     {
-                        if (!path.Contains("~"))
+                        if (!Path.GetFileName(path).Contains("~"))
                         {
                             // GetDirectories returns full paths without a trailing separator, so
                             // the last segment is the folder name.

@@ -58,6 +58,14 @@ namespace MatrixBuilderCanvas.Tests
                 new frmOutline(main, "Plan", root.ProjectPath("Alpha")).DeserializeTreeView(tree, root.ProjectPath("Alpha") + @"\ProposalOutlines\Plan\ProposalOutline.xml");
                 Assert.Equal(new[] { "1.0 Initial Paragraph", "2.0 Paragraph Title Level 1", "3.0 Paragraph Title Level 1" },
                     tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+
+                string file = root.ProjectPath("Alpha") + @"\ProposalOutlines\Plan\ProposalOutline.xml";
+                File.WriteAllText(file, "<TreeView />");
+                string alert = null;
+                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
+                NewOutline(manage, "Plan");
+                Assert.Equal("A proposal outline with this name already exists.", alert);
+                Assert.Equal("<TreeView />", File.ReadAllText(file));
             });
         }
 
@@ -92,20 +100,53 @@ namespace MatrixBuilderCanvas.Tests
                 string file = Path.Combine(root.Path, "Imported.xml");
                 File.WriteAllText(file, "<?xml version=\"1.0\"?><TreeView><node imageindex=\"-1\" text=\"9.0 Pricing\" /></TreeView>");
                 frmManagePO manage = App.ManageOutlines(out frmMain main);
-
-                Ui.When<Form>(dialog =>
+                void Import(string path)
                 {
-                    Ui.When<frmDataEntry>(name =>
+                    Ui.When<Form>(dialog =>
                     {
-                        Ui.Field<TextBox>(name, "textBoxNewName").Text = "Bid";
-                        Ui.Click(name, "OK");
+                        Ui.When<frmDataEntry>(name =>
+                        {
+                            Ui.Field<TextBox>(name, "textBoxNewName").Text = "Bid";
+                            Ui.Click(name, "OK");
+                        });
+                        Ui.ChooseFile(dialog, path);
                     });
-                    Ui.ChooseFile(dialog, file);
-                });
-                Ui.Click(manage, "Import");
+                    Ui.Click(manage, "Import");
+                }
+                Import(file);
 
                 Assert.Equal(File.ReadAllText(file), File.ReadAllText(root.ProjectPath("Alpha") + @"\ProposalOutlines\Bid\ProposalOutline.xml"));
                 Assert.Equal(new object[] { "Bid" }, Outlines(manage).Items.Cast<object>().ToArray());
+
+                string other = Path.Combine(root.Path, "Other.xml");
+                File.WriteAllText(other, "<TreeView />");
+                string alert = null;
+                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
+                Import(other);
+                Assert.Equal("A proposal outline with this name already exists.", alert);
+                Assert.Equal(File.ReadAllText(file), File.ReadAllText(root.ProjectPath("Alpha") + @"\ProposalOutlines\Bid\ProposalOutline.xml"));
+            });
+        }
+
+        [Fact]
+        public void OpenReportsUnreadableRequirementsAndShowsTheOtherDocuments()
+        {
+            Ui.Run(() =>
+            {
+                TestRoot root = TwoDocuments();
+                File.WriteAllText(root.ProjectPath("Alpha") + @"\Docs\Terms\Current\Deep Analytics\Parse\ParseResults.xml", "<NewDataSet><broken");
+                frmManagePO manage = App.ManageOutlines(out frmMain main);
+                NewOutline(manage, "Plan");
+                Outlines(manage).SelectedIndex = 0;
+                string alert = null;
+                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
+                Ui.Click(manage, "Open");
+
+                Assert.Equal("Unable to open the requirements of Terms.", alert);
+                RequirementsForm[] requirements = main.Controls.OfType<RequirementsForm>().OrderBy(f => f.getShortName()).ToArray();
+                Assert.Equal(new[] { "Spec", "Terms" }, requirements.Select(f => f.getRequirementDocumentName()).ToArray());
+                Assert.Equal(3, Ui.Field<DataGridView>(requirements[0], "matrixDataGridView1").Rows.Count);
+                Assert.Empty(Ui.Field<DataGridView>(requirements[1], "matrixDataGridView1").Rows);
             });
         }
 
