@@ -12,7 +12,7 @@ namespace MatrixBuilderCanvas
     {
         public void SerializeTreeView(TreeView treeView, string fileName)
         {
-            using (XmlTextWriter textWriter = new XmlTextWriter(fileName, Encoding.ASCII))
+            using (XmlTextWriter textWriter = new XmlTextWriter(fileName, Encoding.UTF8))
             {
                 textWriter.WriteStartDocument();
                 textWriter.WriteStartElement("TreeView");

@@ -212,10 +212,12 @@ namespace MatrixBuilderCanvas
 			System.IO.File.Copy(outlinePathFile, outlinePathBackupFile);
 			this.undoFiles.Push(outlinePathBackupFile);
 			blueButtonUndo.Enabled = true;
+			blueButtonUndo.BackgroundImage?.Dispose();
 			blueButtonUndo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "undoactive.png"));
 
 			this.redoFiles.Clear();
 			blueButtonRedo.Enabled = false;
+			blueButtonRedo.BackgroundImage?.Dispose();
 			blueButtonRedo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "redograyed.png"));
 		}
 
@@ -804,9 +806,11 @@ namespace MatrixBuilderCanvas
                 if (this.undoFiles.Count == 1)
                 {
                     blueButtonUndo.Enabled = false;
+                    blueButtonUndo.BackgroundImage?.Dispose();
                     blueButtonUndo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "undograyed.png"));
                 }
                 blueButtonRedo.Enabled = true;
+                blueButtonRedo.BackgroundImage?.Dispose();
                 blueButtonRedo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "redoactive.png"));
                 string filePath = (string)this.undoFiles.Peek();
                 string outlinePath = projectPath + "\\ProposalOutlines\\" + outlineDocumentName;
@@ -826,10 +830,12 @@ namespace MatrixBuilderCanvas
                 if (this.redoFiles.Count == 0)
                 {
                     blueButtonRedo.Enabled = false;
+                    blueButtonRedo.BackgroundImage?.Dispose();
                     blueButtonRedo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "redograyed.png"));
                 }
                 this.undoFiles.Push(latestFile);
                 blueButtonUndo.Enabled = true;
+                blueButtonUndo.BackgroundImage?.Dispose();
                 blueButtonUndo.BackgroundImage = new Bitmap(System.IO.Path.Combine(graphicsDirectory, "undoactive.png"));
                 string outlinePath = projectPath + "\\ProposalOutlines\\" + outlineDocumentName;
                 System.IO.File.Copy(latestFile, outlinePath + @"\ProposalOutline.xml", true);
@@ -1615,7 +1621,7 @@ namespace MatrixBuilderCanvas
         public void SerializeTreeView(TreeView treeView, string fileName)
         {
             //create an XML file with the contents of our tree view
-            using (XmlTextWriter textWriter = new XmlTextWriter(fileName, Encoding.ASCII))
+            using (XmlTextWriter textWriter = new XmlTextWriter(fileName, Encoding.UTF8))
             {
                 //writes the beginning of the document
                 textWriter.WriteStartDocument();

@@ -151,9 +151,9 @@ namespace MatrixBuilderCanvas.Tests
                     Ui.When<frmDataEntry>(form => Enter(form, string.Empty));
                     Ui.Click(outline, "Rename");
                 }));
-                Ui.When<frmDataEntry>(form => Enter(form, "4.1 Unit Rates"));
+                Ui.When<frmDataEntry>(form => Enter(form, "4.1 Unit Rates (Café)"));
                 Ui.Click(outline, "Rename");
-                Assert.Contains("4.1 Unit Rates", File.ReadAllText(outlineFile));
+                Assert.Contains("4.1 Unit Rates (Café)", File.ReadAllText(outlineFile));
 
                 tree.SelectedNode = Node("4.0 Pricing");
                 Ui.Click(Ui.Field<Button>(outline, "blueButtonUp"));
