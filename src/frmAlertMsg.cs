@@ -27,11 +27,13 @@ namespace MatrixBuilderCanvas
             this.matrixForm = matrixForm;
             InitializeComponent();
             labelAlertMessage.Text = msg;
-            // Example: a main client area 1000 pixels wide gives Left = (1000 - 636) / 2 = 182.
-            Left = (matrixForm.ClientSize.Width - Width)/2;
-            Top = (matrixForm.ClientSize.Height - Height)/2;
-            // The label auto-sizes to the message, so it is centred only after the text is set.
-            labelAlertMessage.Left = ((ClientSize.Width) - (labelAlertMessage.Width))/2;
+            // Example: a main client area 1000 pixels wide gives Left = (1000 - 636) / 2 = 182
+            // pixels right of that area's left edge on the screen.
+            Left = matrixForm.PointToScreen(Point.Empty).X + (matrixForm.ClientSize.Width - Width)/2;
+            Top = matrixForm.PointToScreen(Point.Empty).Y + (matrixForm.ClientSize.Height - Height)/2;
+            // The label auto-sizes to the message, so it is centred in its panel only after the
+            // text is set.
+            labelAlertMessage.Left = ((pnlMsg2.ClientSize.Width) - (labelAlertMessage.Width))/2;
             TopLevel = true;
         }
 
@@ -180,7 +182,7 @@ namespace MatrixBuilderCanvas
             FormBorderStyle = FormBorderStyle.None;
             Margin = new Padding(2);
             Name = "frmAlertMsg";
-            StartPosition = FormStartPosition.CenterScreen;
+            StartPosition = FormStartPosition.Manual;
             Text = "Message";
             Load += new EventHandler(frmAlertMsg_Load);
             pnlMsg2.ResumeLayout(false);

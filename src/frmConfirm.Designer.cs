@@ -136,7 +136,7 @@ namespace MatrixBuilderCanvas {
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmConfirm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Information Input";
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

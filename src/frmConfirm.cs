@@ -17,10 +17,11 @@ namespace MatrixBuilderCanvas {
 
             labelConfirmMessage.Text = msg;
             this.Text = "Confirm";
-            // With a 1000x700 main client and this 582x200 form, Left is 209 and Top 250.
-            this.Left = (matrixForm.ClientSize.Width - this.Width) / 2;
-            this.Top = (matrixForm.ClientSize.Height - this.Height) / 2;
-            labelConfirmMessage.Left = (ClientSize.Width - labelConfirmMessage.Width) / 2;
+            // With a 1000x700 main client and this 582x200 form, Left is 209 and Top 250 from the
+            // client area's top left corner on the screen.
+            this.Left = matrixForm.PointToScreen(Point.Empty).X + (matrixForm.ClientSize.Width - this.Width) / 2;
+            this.Top = matrixForm.PointToScreen(Point.Empty).Y + (matrixForm.ClientSize.Height - this.Height) / 2;
+            labelConfirmMessage.Left = (panel1.ClientSize.Width - labelConfirmMessage.Width) / 2;
             this.TopLevel = true;
         }
 

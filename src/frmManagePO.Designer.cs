@@ -241,7 +241,7 @@ namespace MatrixBuilderCanvas
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MinimumSize = new System.Drawing.Size(569, 524);
             this.Name = "frmManagePO";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Information Input";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ManagePO_FormClosing);
             this.Load += new System.EventHandler(this.frmManagePO_Load);

@@ -34,7 +34,7 @@ namespace MatrixBuilderCanvas
         }
         public frmShredDocuments(ProfessionalDocAnalyzer.frmDocuments4 frmDocuments4, frmMain matrixForm, List<String> SelectedDocs)
         {
-            StartPosition = FormStartPosition.CenterScreen;
+            StartPosition = FormStartPosition.Manual;
             this.matrixForm = matrixForm;
 
             InitializeComponent();
@@ -100,9 +100,10 @@ namespace MatrixBuilderCanvas
         {
             //Take the mid point of your main matrixForm and minus half the width & height
             //of your child Matrix form so that the midpoints line up
-            this.Left = (matrixForm.ClientSize.Width - Width) / 2;
-            // For example, a 1000x700 client area and a 449x288 form give Left 275 and Top 206.
-            this.Top = (matrixForm.ClientSize.Height - Height) / 2;
+            this.Left = matrixForm.PointToScreen(Point.Empty).X + (matrixForm.ClientSize.Width - Width) / 2;
+            // For example, a 1000x700 client area and a 449x288 form give Left 275 and Top 206
+            // from the client area's top left corner on the screen.
+            this.Top = matrixForm.PointToScreen(Point.Empty).Y + (matrixForm.ClientSize.Height - Height) / 2;
         }
 
         private void btnShred_Click(object sender, EventArgs e)
