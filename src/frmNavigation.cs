@@ -882,15 +882,16 @@ namespace MatrixBuilderCanvas
 
                 try
                 {
-                    // Directory.Move renames the folder in place. Any failure is swallowed and
-                    // leaves AppFoldersPO.ProjectName unchanged, because it is cleared only after
-                    // a successful move.
+                    // Directory.Move renames the folder in place. Any failure is shown to the user
+                    // and leaves AppFoldersPO.ProjectName unchanged, because it is cleared only
+                    // after a successful move.
                     Directory.Move(System.IO.Path.Combine(AppFolders.Project, AppFoldersPO.ProjectName), project); // to rename a folder = Directory.Move
                     AppFoldersPO.ProjectName = string.Empty;
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    frmAlertMsg frmAlertMsgForm = new frmAlertMsg(matrixForm, ex.Message);
+                    frmAlertMsgForm.ShowDialog();
                 }
             }
             else
@@ -954,9 +955,10 @@ namespace MatrixBuilderCanvas
                         Directory.Move(System.IO.Path.Combine(AppFolders.Project, AppFoldersPO.ProjectCurrent), project); // to rename a folder = Directory.Move
                         AppFoldersPO.ProjectName = string.Empty;
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        frmAlertMsg frmAlertMsgForm = new frmAlertMsg(matrixForm, ex.Message);
+                        frmAlertMsgForm.ShowDialog();
                     }
                     // Called after the rename attempt, whether or not the move succeeded.
                     matrixForm.cbWorkgroupCall();
