@@ -28,6 +28,15 @@ namespace MatrixBuilderCanvas.Tests
             return Ui.Field<Label>(alert, "labelAlertMessage").Text;
         }
 
+        /// <summary>Runs action and answers the alert it shows: the alert's text.</summary>
+        public static string Alert(System.Action action)
+        {
+            string alert = null;
+            Ui.When<frmAlertMsg>(a => { alert = AlertText(a); a.Close(); });
+            action();
+            return alert;
+        }
+
         /// <summary>Checks the first project and clicks Open: the outline manager.</summary>
         public static frmManagePO ManageOutlines(out frmMain main)
         {

@@ -72,14 +72,6 @@ namespace MatrixBuilderCanvas.Tests
             return new DraggedItem("Spec", dragged);
         }
 
-        private string Alert(System.Action action)
-        {
-            string alert = null;
-            Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
-            action();
-            return alert;
-        }
-
         private void Enter(frmDataEntry form, string name)
         {
             Ui.Field<TextBox>(form, "textBoxNewName").Text = name;
@@ -104,7 +96,7 @@ namespace MatrixBuilderCanvas.Tests
 
                 Drop(SpecRows(0), section);
                 Assert.Equal("1 2 N/A|2 1 1", string.Join("|", Counts().Take(2)));
-                Assert.Equal("Cannot drag onto a requirement node", Alert(() => Drop(SpecRows(1), Node("R#1_1"))));
+                Assert.Equal("Cannot drag onto a requirement node", App.Alert(() => Drop(SpecRows(1), Node("R#1_1"))));
             });
         }
 
@@ -123,8 +115,8 @@ namespace MatrixBuilderCanvas.Tests
                 Assert.Equal(2, All(tree.Nodes).Count(n => n.Text == "R#1_1"));
                 Assert.Equal("1 2 1", Counts()[1]);
 
-                Assert.Equal("Cannot drag a node onto itself", Alert(() => Drop(Node("1.0 Initial Paragraph"), Node("1.0 Initial Paragraph"))));
-                Assert.StartsWith("Cannot move or copy a node onto", Alert(() => Drop(Node("1.0 Initial Paragraph"), Node("3.0 Paragraph Title Level 1"))));
+                Assert.Equal("Cannot drag a node onto itself", App.Alert(() => Drop(Node("1.0 Initial Paragraph"), Node("1.0 Initial Paragraph"))));
+                Assert.StartsWith("Cannot move or copy a node onto", App.Alert(() => Drop(Node("1.0 Initial Paragraph"), Node("3.0 Paragraph Title Level 1"))));
             });
         }
 
@@ -146,7 +138,7 @@ namespace MatrixBuilderCanvas.Tests
                 Assert.Equal("4.0 Pricing", Node("4.1 Rates").Parent.Text);
 
                 tree.SelectedNode = Node("4.1 Rates");
-                Assert.Equal("Tree node label must have a name.", Alert(() =>
+                Assert.Equal("Tree node label must have a name.", App.Alert(() =>
                 {
                     Ui.When<frmDataEntry>(form => Enter(form, string.Empty));
                     Ui.Click(outline, "Rename");
@@ -193,7 +185,7 @@ namespace MatrixBuilderCanvas.Tests
                 Ui.Click(Ui.Field<Button>(outline, "blueButtonFindNext"));
                 Assert.Equal("Result 3 of 3", result.Text);
                 Assert.Equal(Color.LightGreen, Node("3.0 Paragraph Title Level 1").BackColor);
-                Assert.Equal("Unable to find search text", Alert(() => Ui.Click(Ui.Field<Button>(outline, "blueButtonFindNext"))));
+                Assert.Equal("Unable to find search text", App.Alert(() => Ui.Click(Ui.Field<Button>(outline, "blueButtonFindNext"))));
 
                 Ui.Field<TextBox>(spec, "textBoxSearch").Text = "SECURITY";
                 Ui.Invoke(spec, "textBoxSearch_KeyUp", new KeyEventArgs(Keys.Return));
@@ -291,7 +283,7 @@ namespace MatrixBuilderCanvas.Tests
             {
                 TestRoot root = new TestRoot();
                 Button report = Ui.All<Button>(new frmMain()).Single(b => b.Text == "Report");
-                Assert.Equal("Please open a proposal outline first.", Alert(() => Ui.Click(report)));
+                Assert.Equal("Please open a proposal outline first.", App.Alert(() => Ui.Click(report)));
 
                 OpenCanvas();
                 Drop(SpecRows(2), Node("2.0 Paragraph Title Level 1"));
@@ -302,7 +294,7 @@ namespace MatrixBuilderCanvas.Tests
                 Ui.Click(Ui.All<Button>(main).Single(b => b.Text == "Report"));
                 Assert.False(File.Exists(file));
 
-                string alert = Alert(() =>
+                string alert = App.Alert(() =>
                 {
                     Ui.When<frmPOReportSelection>(selection =>
                     {

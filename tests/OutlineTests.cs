@@ -61,10 +61,7 @@ namespace MatrixBuilderCanvas.Tests
 
                 string file = root.ProjectPath("Alpha") + @"\ProposalOutlines\Plan\ProposalOutline.xml";
                 File.WriteAllText(file, "<TreeView />");
-                string alert = null;
-                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
-                NewOutline(manage, "Plan");
-                Assert.Equal("A proposal outline with this name already exists.", alert);
+                Assert.Equal("A proposal outline with this name already exists.", App.Alert(() => NewOutline(manage, "Plan")));
                 Assert.Equal("<TreeView />", File.ReadAllText(file));
             });
         }
@@ -120,10 +117,7 @@ namespace MatrixBuilderCanvas.Tests
 
                 string other = Path.Combine(root.Path, "Other.xml");
                 File.WriteAllText(other, "<TreeView />");
-                string alert = null;
-                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
-                Import(other);
-                Assert.Equal("A proposal outline with this name already exists.", alert);
+                Assert.Equal("A proposal outline with this name already exists.", App.Alert(() => Import(other)));
                 Assert.Equal(File.ReadAllText(file), File.ReadAllText(root.ProjectPath("Alpha") + @"\ProposalOutlines\Bid\ProposalOutline.xml"));
             });
         }
@@ -138,11 +132,7 @@ namespace MatrixBuilderCanvas.Tests
                 frmManagePO manage = App.ManageOutlines(out frmMain main);
                 NewOutline(manage, "Plan");
                 Outlines(manage).SelectedIndex = 0;
-                string alert = null;
-                Ui.When<frmAlertMsg>(a => { alert = App.AlertText(a); a.Close(); });
-                Ui.Click(manage, "Open");
-
-                Assert.Equal("Unable to open the requirements of Terms.", alert);
+                Assert.Equal("Unable to open the requirements of Terms.", App.Alert(() => Ui.Click(manage, "Open")));
                 RequirementsForm[] requirements = main.Controls.OfType<RequirementsForm>().OrderBy(f => f.getShortName()).ToArray();
                 Assert.Equal(new[] { "Spec", "Terms" }, requirements.Select(f => f.getRequirementDocumentName()).ToArray());
                 Assert.Equal(3, Ui.Field<DataGridView>(requirements[0], "matrixDataGridView1").Rows.Count);
