@@ -72,8 +72,6 @@ namespace MatrixBuilderCanvas
             trProjects.Nodes.Clear();
 
             string sProjectName = String.Empty;
-            string sSelectedLoginName = String.Empty;
-            List<string> projectList = new List<string>();
 
             string path = this.matrixForm.WorkgroupRootPath;
             if (Directory.Exists(path + @"\" + "Projects")) {
@@ -95,7 +93,6 @@ namespace MatrixBuilderCanvas
                     // removal relies on this by renaming the folder with a "~" prefix.
                     if (sProjectName.IndexOf("~") == -1)
                     {
-                        projectList.Add(sProjectName);
                         TreeNode node = new TreeNode();
                         node.Text = sProjectName;
                         node.Name = "Project";
@@ -346,10 +343,6 @@ namespace MatrixBuilderCanvas
                     AppFolders.WorkgroupName = AppFoldersPO.WorkgroupCurrent;
                     AppFolders.SetRootFolder(AppFoldersPO.WorkgroupRootPath, false);
                 }
-
-                string test = AppFolders.Project;
-                string test2 = AppFolders.ProjectCurrent;
-
             }
             else
             {
@@ -369,13 +362,11 @@ namespace MatrixBuilderCanvas
                     AppFolders.WorkgroupName = AppFoldersPO.WorkgroupCurrent;
                     AppFolders.SetRootFolder(AppFoldersPO.WorkgroupRootPath, false);
                 }
-                string test = AppFolders.Project;
-                string test2 = AppFolders.ProjectCurrent;
             }
 
             // AppFoldersPO.ProjectCurrent stays set only while some node in the tree is checked.
             AlertOpenPOFlag = false;
-            CallRecursive(trProjects);
+            FlagCheckedNodes(trProjects);
             if (!AlertOpenPOFlag)
             {
                 AppFoldersPO.ProjectCurrent = null;
@@ -414,7 +405,7 @@ namespace MatrixBuilderCanvas
         private void btnOpenPO_Click(object sender, EventArgs e)
         {
             AlertOpenPOFlag = false;
-            this.CallRecursive(trProjects);
+            this.FlagCheckedNodes(trProjects);
             if (AlertOpenPOFlag)
             {
                 matrixForm.OpenManagePO();
@@ -427,7 +418,7 @@ namespace MatrixBuilderCanvas
         }
 
         // Recursively iterates through a TreeView and flags checked nodes.
-        private void PrintRecursive(TreeNode treeNode)
+        private void FlagCheckedRecursive(TreeNode treeNode)
         {
             // This only ever sets the two flags to true, so callers must clear them first.
             // AlertOpenPOFlag means some node is checked, and removeProjectFlag means a project
@@ -443,15 +434,15 @@ namespace MatrixBuilderCanvas
 
             foreach (TreeNode tn in treeNode.Nodes)
             {
-                PrintRecursive(tn);
+                FlagCheckedRecursive(tn);
             }
         }
 
-        private void CallRecursive(TreeView treeView)
+        private void FlagCheckedNodes(TreeView treeView)
         {
             foreach (TreeNode n in treeView.Nodes)
             {
-                PrintRecursive(n);
+                FlagCheckedRecursive(n);
             }
         }
 
@@ -848,7 +839,7 @@ namespace MatrixBuilderCanvas
         {
 
             AlertOpenPOFlag = false;
-            CallRecursive(trProjects);
+            FlagCheckedNodes(trProjects);
             if (AlertOpenPOFlag)
             {
                 if (MessageBox.Show("Are you sure you want to Remove the selected Project?", "Confirm Removal",
@@ -858,7 +849,6 @@ namespace MatrixBuilderCanvas
                     return;
                 }
 
-                string test2 = AppFolders.ProjectCurrent;
                 string project = System.IO.Path.Combine(AppFolders.Project, AppFoldersPO.ProjectName);
                 string prefix = "~";
                 string newProjectName = string.Empty;
@@ -916,7 +906,7 @@ namespace MatrixBuilderCanvas
         {
             AlertOpenPOFlag = false;
             removeProjectFlag = false;
-            CallRecursive(trProjects);
+            FlagCheckedNodes(trProjects);
             if (removeProjectFlag)
             {
                 if (AlertOpenPOFlag)
@@ -929,24 +919,23 @@ namespace MatrixBuilderCanvas
                     // Uses AppFoldersPO.ProjectCurrent, which the last node click set to that
                     // node's project, or cleared when nothing was left checked.
                     AppFolders.ProjectName = AppFoldersPO.ProjectCurrent;
-                    string test = AppFolders.ProjectCurrent;
                     string project = System.IO.Path.Combine(AppFolders.Project, AppFoldersPO.ProjectCurrent);
-                    string prefix2 = "~";
-                    string newProjectName2 = string.Empty;
+                    string prefix = "~";
+                    string newProjectName = string.Empty;
 
                     // Same "~" prefix search as in btnRemoveProject_Click. Once renamed, the
                     // project is skipped by LoadProjects.
                     while (Directory.Exists(project))
                     {
-                        newProjectName2 = prefix2 + AppFoldersPO.ProjectCurrent;
-                        project = System.IO.Path.Combine(AppFolders.Project, newProjectName2);
+                        newProjectName = prefix + AppFoldersPO.ProjectCurrent;
+                        project = System.IO.Path.Combine(AppFolders.Project, newProjectName);
 
                         if (!Directory.Exists(project))
                         {
                             break;
                         }
 
-                        prefix2 = "~" + prefix2;
+                        prefix = "~" + prefix;
                     }
 
 
@@ -988,16 +977,16 @@ namespace MatrixBuilderCanvas
 
         private void picFiles_Click(object sender, EventArgs e) {
             AlertOpenPOFlag = false;
-            this.CallRecursive(trProjects);
+            this.FlagCheckedNodes(trProjects);
             if (AlertOpenPOFlag)
             {
                 // All three folders must exist, or Directory.GetFiles throws. The first folder
                 // counts any file, the other two only .xlsx and .xml files. If any count is zero,
                 // the user is told to restore defaults and frmDocuments4 is not opened.
-                string[] AllGridFilesATempArray = Directory.GetFiles(AppFolders.AppDataPathToolsExcelTempAR);
-                string[] AllGridFilesATempARArray = Directory.GetFiles(AppFolders.AppDataPathToolsExcelTempDAR, "*.xlsx");
+                string[] AllGridFilesTempARArray = Directory.GetFiles(AppFolders.AppDataPathToolsExcelTempAR);
+                string[] AllGridFilesTempDARArray = Directory.GetFiles(AppFolders.AppDataPathToolsExcelTempDAR, "*.xlsx");
                 string[] AllKeywordGrpFilesArray = Directory.GetFiles(AppFolders.KeywordGrpPath, "*.xml");
-                if (AllGridFilesATempArray.Count() == 0 || AllKeywordGrpFilesArray.Count() == 0 || AllGridFilesATempARArray.Count() == 0)
+                if (AllGridFilesTempARArray.Count() == 0 || AllKeywordGrpFilesArray.Count() == 0 || AllGridFilesTempDARArray.Count() == 0)
                 {
                     MessageBox.Show("No valid Keyword Group or Template found. Please go to settings inside of the CAP and use the Restore Default Settings button.");
                     return;
