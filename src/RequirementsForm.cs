@@ -291,9 +291,9 @@ namespace MatrixBuilderCanvas
             // set them again.
             matrixForm.ClearRequirementAllocations(requirementDocumentName);
 
-            foreach (var r in matrixDataGridView1.Rows)
+            foreach (DataGridViewRow r in matrixDataGridView1.Rows)
             {
-                var value = Convert.ToInt32(((DataGridViewRow) r).Cells["AllocationCount"].Value);
+                var value = Convert.ToInt32(r.Cells["AllocationCount"].Value);
 
                 if (value == 0)
                 {
@@ -416,9 +416,9 @@ namespace MatrixBuilderCanvas
         public void ClearRequirementAllocated()
         {
             // Clear allocation counts
-            foreach (var r in matrixDataGridView1.Rows)
+            foreach (DataGridViewRow r in matrixDataGridView1.Rows)
             {
-                ((DataGridViewRow) r).Cells["AllocationCount"].Value = 0;
+                r.Cells["AllocationCount"].Value = 0;
             }
         }
 
@@ -520,9 +520,9 @@ namespace MatrixBuilderCanvas
 
         public void ClearRequirementHighlights()
         {
-            foreach (var r in matrixDataGridView1.Rows)
+            foreach (DataGridViewRow r in matrixDataGridView1.Rows)
             {
-                ((DataGridViewRow) r).DefaultCellStyle.BackColor = Color.Empty;
+                r.DefaultCellStyle.BackColor = Color.Empty;
             }
         }
 
@@ -643,9 +643,9 @@ namespace MatrixBuilderCanvas
 
             matrixForm.ClearOutlineHighlights();
 
-            foreach (var r in matrixDataGridView1.Rows)
+            foreach (DataGridViewRow r in matrixDataGridView1.Rows)
             {
-                ((DataGridViewRow) r).DefaultCellStyle.BackColor = Color.White;
+                r.DefaultCellStyle.BackColor = Color.White;
             }
         }
 

@@ -397,7 +397,7 @@ namespace MatrixBuilderCanvas {
             // the form's edges.
             var howMuch = 7;
             var uc1 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right),
+                Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
                 Height = howMuch,
                 Width = DisplayRectangle.Width - (howMuch * 2),
                 Left = howMuch,
@@ -432,7 +432,7 @@ namespace MatrixBuilderCanvas {
             Controls.Add(uc1);
 
             var uc2 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right),
+                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right,
                 Height = DisplayRectangle.Height - (howMuch * 2),
                 Width = howMuch,
                 Left = DisplayRectangle.Width - howMuch,
@@ -461,7 +461,7 @@ namespace MatrixBuilderCanvas {
             Controls.Add(uc2);
 
             var uc3 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Bottom | AnchorStyles.Right),
+                Anchor = AnchorStyles.Bottom | AnchorStyles.Right,
                 Height = howMuch,
                 Width = howMuch,
                 Left = DisplayRectangle.Width - howMuch,
@@ -490,7 +490,7 @@ namespace MatrixBuilderCanvas {
             Controls.Add(uc3);
 
             var uc4 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Top | AnchorStyles.Right),
+                Anchor = AnchorStyles.Top | AnchorStyles.Right,
                 Height = howMuch,
                 Width = howMuch,
                 Left = DisplayRectangle.Width - howMuch,
@@ -528,7 +528,7 @@ namespace MatrixBuilderCanvas {
             AllocationHeaderPanel.Controls.Add(uc4);
 
             var uc5 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right),
+                Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right,
                 Height = howMuch,
                 Width = DisplayRectangle.Width - (howMuch * 2),
                 Left = howMuch,
@@ -560,7 +560,7 @@ namespace MatrixBuilderCanvas {
             AllocationHeaderPanel.Controls.Add(uc5);
 
             var uc6 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left),
+                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left,
                 Height = DisplayRectangle.Height - (howMuch * 2),
                 Width = howMuch,
                 Left = 0,
@@ -594,7 +594,7 @@ namespace MatrixBuilderCanvas {
             Controls.Add(uc6);
 
             var uc7 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Bottom | AnchorStyles.Left),
+                Anchor = AnchorStyles.Bottom | AnchorStyles.Left,
                 Height = howMuch,
                 Width = howMuch,
                 Left = 0,
@@ -626,7 +626,7 @@ namespace MatrixBuilderCanvas {
             Controls.Add(uc7);
 
             var uc8 = new UserControl {
-                Anchor = (AnchorStyles) (AnchorStyles.Top | AnchorStyles.Left),
+                Anchor = AnchorStyles.Top | AnchorStyles.Left,
                 Height = howMuch,
                 Width = howMuch,
                 Left = 0,

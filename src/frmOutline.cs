@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Drawing;
-using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -307,8 +306,7 @@ namespace MatrixBuilderCanvas
                     {
                         foreach (String uid in uids)
                         {
-                            string documentName = ((NodeInfo)treeNode.Tag).DocumentName;
-                            if ((treeNode.Text == uid) && (documentName == requirementDocumentName))
+                            if ((treeNode.Text == uid) && (nodeInfo.DocumentName == requirementDocumentName))
                             {
                                 {
                                     treeNode.BackColor = Color.Yellow;
@@ -322,8 +320,7 @@ namespace MatrixBuilderCanvas
                     {
                         foreach (String uid in uids)
                         {
-                            string documentName = ((NodeInfo)treeNode.Tag).DocumentName;
-                            if ((treeNode.Text == uid) && (documentName == requirementDocumentName))
+                            if ((treeNode.Text == uid) && (nodeInfo.DocumentName == requirementDocumentName))
                             {
                                 {
                                     treeNode.BackColor = Color.LightGreen;
@@ -414,7 +411,7 @@ namespace MatrixBuilderCanvas
                     // restore it.
                     MarkSreenPosition();
 
-                    if ((TreeNode)e.Data.GetData(typeof(TreeNode)) != null)
+                    if (e.Data.GetData(typeof(TreeNode)) != null)
                     {
                         TreeNode draggedNode = (TreeNode)e.Data.GetData(typeof(TreeNode));
 
@@ -586,7 +583,7 @@ namespace MatrixBuilderCanvas
                             destinationNode.Expand();
                         }
                     }
-                    else if ((DraggedItem)e.Data.GetData(typeof(DraggedItem)) != null)
+                    else if (e.Data.GetData(typeof(DraggedItem)) != null)
                     {
                         DraggedItem draggedItem = (DraggedItem)e.Data.GetData(typeof(DraggedItem));
                         foreach (KeyValuePair<int, RowInfo> kvp in draggedItem.Rows)
@@ -1009,7 +1006,7 @@ namespace MatrixBuilderCanvas
                     return parentNode;
                 }
             }
-            foreach (TreeNode node in parentNode.Nodes.Cast<TreeNode>())
+            foreach (TreeNode node in parentNode.Nodes)
             {
                 TreeNode vnode = FindFirstVisibleNode(node, fromTag);
                 if (vnode != null)
