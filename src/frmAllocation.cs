@@ -117,8 +117,8 @@ namespace MatrixBuilderCanvas {
             // visibility is left to the caller.
             for (int i = 0; i < checkedDocumentList.Items.Count; i++) {
                 CheckedListBoxItemType item = (CheckedListBoxItemType)checkedDocumentList.Items[i];
-                String shortName = RemoveShortName(item.Text);
-                if (shortName == documentName) {
+                String itemDocumentName = RemoveShortName(item.Text);
+                if (itemDocumentName == documentName) {
                     checkedDocumentList.SetItemChecked(i, checkChange);
                     break;
                 }
@@ -186,8 +186,8 @@ namespace MatrixBuilderCanvas {
             // zero.
             int count = 0;
             foreach (Allocation allocation in allocations) {
-                String shortName = RemoveShortName(allocation.DocumentName);
-                if (shortName == documentName) {
+                String allocationDocumentName = RemoveShortName(allocation.DocumentName);
+                if (allocationDocumentName == documentName) {
                     // Int32.Parse throws on a value that is not a number. Called for the first
                     // row's MultiAllocated, which holds "N/A", it throws.
                     count = Int32.Parse(allocation.Allocated);
@@ -205,8 +205,8 @@ namespace MatrixBuilderCanvas {
         public int UpdateNotAllocated(string documentName, int delta) {
             int count = 0;
             foreach (Allocation allocation in allocations) {
-                String shortName = RemoveShortName(allocation.DocumentName);
-                if (shortName == documentName) {
+                String allocationDocumentName = RemoveShortName(allocation.DocumentName);
+                if (allocationDocumentName == documentName) {
                     count = Int32.Parse(allocation.NotAllocated);
                     count += delta;
                     allocation.NotAllocated = count.ToString();
@@ -222,8 +222,8 @@ namespace MatrixBuilderCanvas {
         public int UpdateMultiAllocated(string documentName, int delta) {
             int count = 0;
             foreach (Allocation allocation in allocations) {
-                String shortName = RemoveShortName(allocation.DocumentName);
-                if (shortName == documentName) {
+                String allocationDocumentName = RemoveShortName(allocation.DocumentName);
+                if (allocationDocumentName == documentName) {
                     count = Int32.Parse(allocation.MultiAllocated);
                     count += delta;
                     allocation.MultiAllocated = count.ToString();
@@ -330,11 +330,10 @@ namespace MatrixBuilderCanvas {
                 picAllocationNormal.Visible = false;
                 picAllocationMaximize.Visible = true;
 
-                Point mouseCurPos = e.Location;
                 // The grabbed control moves with the form, so its press offset stays fixed. For
                 // example, an offset of (40,10) with the pointer now at (45,7) moves the form by
                 // (5,-3).
-                Point resultPos = mouseCurPos - mouseOffset;
+                Point resultPos = e.Location - mouseOffset;
 
                 Left = Left + resultPos.X;
                 Top = Top + resultPos.Y;

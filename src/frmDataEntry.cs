@@ -49,9 +49,9 @@ namespace MatrixBuilderCanvas
                 // Both points are in header coordinates, which move with the form, so the
                 // difference is the step since the last event: pressed at (10,5), now at (14,3),
                 // the form moves by (4,-2).
-                Point temp = e.Location - mouseOffset;
-                this.Left += temp.X;
-                this.Top += temp.Y;
+                Point offset = e.Location - mouseOffset;
+                this.Left += offset.X;
+                this.Top += offset.Y;
             }
         }
 

@@ -139,7 +139,6 @@ namespace MatrixBuilderCanvas
             if (frmNewPO.ShowDialog() == DialogResult.OK)
             {
                 string newName = frmNewPO.NewName;
-                string newDesc = frmNewPO.Description;
 
                 try
                 {
@@ -295,7 +294,7 @@ namespace MatrixBuilderCanvas
         /// </summary>
         private TreeView GetDefaultTree()
         {
-            TreeView tv = new TreeView()
+            return new TreeView()
             {
                 Nodes = {
             "1.0 Initial Paragraph",
@@ -303,8 +302,6 @@ namespace MatrixBuilderCanvas
             "3.0 Paragraph Title Level 1"
         }
             };
-
-            return tv;
         }
 
         /// <summary>
@@ -314,8 +311,7 @@ namespace MatrixBuilderCanvas
         /// <param name="filename"></param>
         public static void SaveTree(TreeView tree, string filename)
         {
-            var tvs = new TreeViewSerializer();
-            tvs.SerializeTreeView(tree, filename);
+            new TreeViewSerializer().SerializeTreeView(tree, filename);
         }
         #endregion
 

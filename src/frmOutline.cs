@@ -660,8 +660,7 @@ namespace MatrixBuilderCanvas
 				if (e.Label.Length > 0)
 				{
 					// The pattern accepts any text without an embedded line break.
-					Regex nodeLabelRegEx1 = new Regex(nodeLabelRegEx);
-					if (nodeLabelRegEx1.IsMatch(e.Label))
+					if (Regex.IsMatch(e.Label, nodeLabelRegEx))
 					{
 						MarkSreenPosition();
 						e.Node.EndEdit(false);
@@ -733,8 +732,7 @@ namespace MatrixBuilderCanvas
 		/// </summary>
 		private void treeViewOutline_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
 		{
-			TreeViewEventArgs tv = new TreeViewEventArgs(e.Node);
-			treeViewOutline_AfterSelect(sender, tv);
+			treeViewOutline_AfterSelect(sender, new TreeViewEventArgs(e.Node));
 		}
 
 		private void renameToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1272,8 +1270,7 @@ namespace MatrixBuilderCanvas
                     {
                         if (form.NewName != string.Empty)
                         {
-                            Regex nodeLabelRegEx1 = new Regex(nodeLabelRegEx);
-                            if (nodeLabelRegEx1.IsMatch(form.NewName))
+                            if (Regex.IsMatch(form.NewName, nodeLabelRegEx))
                             {
                                 MarkSreenPosition();
                                 treeViewOutline.SelectedNode.Text = form.NewName;
