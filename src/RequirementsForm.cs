@@ -756,14 +756,14 @@ namespace MatrixBuilderCanvas
 
                 // Convert the Point to a Size struct, but we need the value passed in to not be static
                 // otherwise it will not adjust with the screen resolution changes. 
-                var newLocation = e.Location - mouseOffset;
+                var offset = e.Location - mouseOffset;
 
                 // Now adjust the current location the the calculated location (why we convert the new location data from 
                 // a point to a size struct above is because we get the pixel changes between our already static mouse down
                 // screen point location and the current moving differential. This is simple math, like (7 - 5) gives you 2
                 // as the answer, but with more variables.
-                Left += newLocation.X;
-                Top += newLocation.Y;
+                Left += offset.X;
+                Top += offset.Y;
             }
         }
 

@@ -333,10 +333,10 @@ namespace MatrixBuilderCanvas {
                 // The grabbed control moves with the form, so its press offset stays fixed. For
                 // example, an offset of (40,10) with the pointer now at (45,7) moves the form by
                 // (5,-3).
-                Point resultPos = e.Location - mouseOffset;
+                Point offset = e.Location - mouseOffset;
 
-                Left = Left + resultPos.X;
-                Top = Top + resultPos.Y;
+                Left = Left + offset.X;
+                Top = Top + offset.Y;
             }
         }
 

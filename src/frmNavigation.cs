@@ -224,9 +224,9 @@ namespace MatrixBuilderCanvas
                 WindowState = FormWindowState.Normal;
                 picNavigationNormal.Visible = false;
                 picNavigationMaximize.Visible = true;
-                Point mousePos = e.Location - this.mouseOffset;
-                this.Left += mousePos.X;
-                this.Top += mousePos.Y;
+                Point offset = e.Location - this.mouseOffset;
+                this.Left += offset.X;
+                this.Top += offset.Y;
             }
         }
 
