@@ -394,13 +394,13 @@ namespace MatrixBuilderCanvas {
         protected void InitializeFormEdge() {
             // Thickness in pixels of the invisible resize strips and corner squares placed around
             // the form's edges.
-            var howMuch = 7;
+            var edgeSize = 7;
             var uc1 = new UserControl {
                 Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
-                Height = howMuch,
-                Width = DisplayRectangle.Width - (howMuch * 2),
-                Left = howMuch,
-                Top = DisplayRectangle.Height - howMuch,
+                Height = edgeSize,
+                Width = DisplayRectangle.Width - (edgeSize * 2),
+                Left = edgeSize,
+                Top = DisplayRectangle.Height - edgeSize,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
             };
@@ -432,10 +432,10 @@ namespace MatrixBuilderCanvas {
 
             var uc2 = new UserControl {
                 Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right,
-                Height = DisplayRectangle.Height - (howMuch * 2),
-                Width = howMuch,
-                Left = DisplayRectangle.Width - howMuch,
-                Top = howMuch,
+                Height = DisplayRectangle.Height - (edgeSize * 2),
+                Width = edgeSize,
+                Left = DisplayRectangle.Width - edgeSize,
+                Top = edgeSize,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
             };
@@ -461,10 +461,10 @@ namespace MatrixBuilderCanvas {
 
             var uc3 = new UserControl {
                 Anchor = AnchorStyles.Bottom | AnchorStyles.Right,
-                Height = howMuch,
-                Width = howMuch,
-                Left = DisplayRectangle.Width - howMuch,
-                Top = DisplayRectangle.Height - howMuch,
+                Height = edgeSize,
+                Width = edgeSize,
+                Left = DisplayRectangle.Width - edgeSize,
+                Top = DisplayRectangle.Height - edgeSize,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
             };
@@ -490,9 +490,9 @@ namespace MatrixBuilderCanvas {
 
             var uc4 = new UserControl {
                 Anchor = AnchorStyles.Top | AnchorStyles.Right,
-                Height = howMuch,
-                Width = howMuch,
-                Left = DisplayRectangle.Width - howMuch,
+                Height = edgeSize,
+                Width = edgeSize,
+                Left = DisplayRectangle.Width - edgeSize,
                 Top = 0,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
@@ -528,9 +528,9 @@ namespace MatrixBuilderCanvas {
 
             var uc5 = new UserControl {
                 Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right,
-                Height = howMuch,
-                Width = DisplayRectangle.Width - (howMuch * 2),
-                Left = howMuch,
+                Height = edgeSize,
+                Width = DisplayRectangle.Width - (edgeSize * 2),
+                Left = edgeSize,
                 Top = 0,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
@@ -560,10 +560,10 @@ namespace MatrixBuilderCanvas {
 
             var uc6 = new UserControl {
                 Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left,
-                Height = DisplayRectangle.Height - (howMuch * 2),
-                Width = howMuch,
+                Height = DisplayRectangle.Height - (edgeSize * 2),
+                Width = edgeSize,
                 Left = 0,
-                Top = howMuch,
+                Top = edgeSize,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
             };
@@ -594,10 +594,10 @@ namespace MatrixBuilderCanvas {
 
             var uc7 = new UserControl {
                 Anchor = AnchorStyles.Bottom | AnchorStyles.Left,
-                Height = howMuch,
-                Width = howMuch,
+                Height = edgeSize,
+                Width = edgeSize,
                 Left = 0,
-                Top = DisplayRectangle.Height - howMuch,
+                Top = DisplayRectangle.Height - edgeSize,
                 BackColor = Color.Transparent,
                 Cursor = Cursors.Default
             };
@@ -626,8 +626,8 @@ namespace MatrixBuilderCanvas {
 
             var uc8 = new UserControl {
                 Anchor = AnchorStyles.Top | AnchorStyles.Left,
-                Height = howMuch,
-                Width = howMuch,
+                Height = edgeSize,
+                Width = edgeSize,
                 Left = 0,
                 Top = 0,
                 BackColor = Color.Transparent,
