@@ -331,7 +331,7 @@ namespace MatrixBuilderCanvas {
                 picAllocationMaximize.Visible = true;
 
                 // The grabbed control moves with the form, so its press offset stays fixed. For
-                // example, an offset of (40,10) with the pointer now at (45,7) moves the form by
+                // example, a press offset of (40,10) with the pointer now at (45,7) moves the form by
                 // (5,-3).
                 Point offset = e.Location - mouseOffset;
 
